@@ -1,0 +1,26 @@
+namespace Accelerator.SalesCloud.Client.LeadProxyService
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="createLeadAsyncResponse", WrapperNamespace="http://xmlns.oracle.com/apps/marketing/leadMgmt/leads/leadService/types/", 
+        IsWrapped=true)]
+    public partial class createLeadAsyncResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xmlns.oracle.com/apps/marketing/leadMgmt/leads/leadService/types/", Order=0)]
+        public Accelerator.SalesCloud.Client.LeadProxyService.ServiceLead result;
+        
+        public createLeadAsyncResponse()
+        {
+        }
+        
+        public createLeadAsyncResponse(Accelerator.SalesCloud.Client.LeadProxyService.ServiceLead result)
+        {
+            this.result = result;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Accelerator.SalesCloud.Client.LeadProxyService
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteLeadAsyncResponse", WrapperNamespace="http://xmlns.oracle.com/apps/marketing/leadMgmt/leads/leadService/types/", 
+        IsWrapped=true)]
+    public partial class deleteLeadAsyncResponse
+    {
+        
+        public deleteLeadAsyncResponse()
+        {
+        }
+    }
+}

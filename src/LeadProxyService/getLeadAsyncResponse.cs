@@ -1,0 +1,26 @@
+namespace Accelerator.SalesCloud.Client.LeadProxyService
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getLeadAsyncResponse", WrapperNamespace="http://xmlns.oracle.com/apps/marketing/leadMgmt/leads/leadService/types/", 
+        IsWrapped=true)]
+    public partial class getLeadAsyncResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xmlns.oracle.com/apps/marketing/leadMgmt/leads/leadService/types/", Order=0)]
+        public Accelerator.SalesCloud.Client.LeadProxyService.ServiceLead result;
+        
+        public getLeadAsyncResponse()
+        {
+        }
+        
+        public getLeadAsyncResponse(Accelerator.SalesCloud.Client.LeadProxyService.ServiceLead result)
+        {
+            this.result = result;
+        }
+    }
+}

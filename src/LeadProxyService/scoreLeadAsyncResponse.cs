@@ -1,0 +1,26 @@
+namespace Accelerator.SalesCloud.Client.LeadProxyService
+{
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="scoreLeadAsyncResponse", WrapperNamespace="http://xmlns.oracle.com/apps/marketing/leadMgmt/leads/leadService/types/", 
+        IsWrapped=true)]
+    public partial class scoreLeadAsyncResponse
+    {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://xmlns.oracle.com/apps/marketing/leadMgmt/leads/leadService/types/", Order=0)]
+        public string result;
+        
+        public scoreLeadAsyncResponse()
+        {
+        }
+        
+        public scoreLeadAsyncResponse(string result)
+        {
+            this.result = result;
+        }
+    }
+}
