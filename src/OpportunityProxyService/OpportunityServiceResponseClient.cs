@@ -14,32 +14,6 @@ namespace Accelerator.SalesCloud.Client.OpportunityProxyService {
         /// <summary>
         /// Initializes a new instance of the <see cref="OpportunityServiceResponseClient"/> class.
         /// </summary>
-        /// <param name="endpointConfigurationName">The name of the endpoint.</param>
-        public OpportunityServiceResponseClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="OpportunityServiceResponseClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The name of the endpoint.</param>
-        /// <param name="remoteAddress">The remote address.</param>
-        public OpportunityServiceResponseClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="OpportunityServiceResponseClient"/> class.
-        /// </summary>
-        /// <param name="endpointConfigurationName">The name of the endpoint.</param>
-        /// <param name="remoteAddress">The remote address.</param>
-        public OpportunityServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        /// <summary>
-        /// Initializes a new instance of the <see cref="OpportunityServiceResponseClient"/> class.
-        /// </summary>
         /// <param name="binding">The binding.</param>
         /// <param name="remoteAddress">The remote address.</param>
         public OpportunityServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Accelerator.SalesCloud.Client.Model;
-using RightNow.AddIns.AddInViews;
 
 namespace Accelerator.SalesCloud.Client.Services 
 {
